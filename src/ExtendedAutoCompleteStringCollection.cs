@@ -42,12 +42,14 @@ namespace TalvaTo {
         }
 
         /// <summary>
-        /// Skips null, empty and already present values, keeping entries unique.
+        /// Skips null, empty and already present values, keeping entries unique. The lock lets
+        /// the cache scan's tasks add to one list at once.
         /// </summary>
         public void AddCheck(string value) {
             if (!string.IsNullOrEmpty(value))
-                if (!Contains(value))
-                    Add(value);
+                lock (this)
+                    if (!Contains(value))
+                        Add(value);
         }
     }
 }

@@ -1060,7 +1060,7 @@ namespace TalvaTo
             this.buttonChildList.TabIndex = 12;
             this.toolTip1.SetToolTip(this.buttonChildList, "Alle Infos der Quest anzeigen");
             this.buttonChildList.UseVisualStyleBackColor = true;
-            this.buttonChildList.Click += new System.EventHandler(this.buttonChildList_Click);
+            this.buttonChildList.Click += new System.EventHandler(this.buttonInfoList_Click);
             // 
             // buttonOwnerList
             // 

@@ -5,6 +5,7 @@ using Microsoft.VisualBasic;
 using System.Windows.Forms;
 using System.IO;
 using System.Runtime.InteropServices;
+using TalvaTo.Code;
 
 namespace TalvaTo
 {
@@ -19,7 +20,8 @@ namespace TalvaTo
         IniFile code;
         FormMain formmain;
         int infoCommandPosition;
-        BindingList<Command> commands;
+        // Made here already: Mono's BindingSource.EndInit in InitializeComponent raises ListChanged.
+        BindingList<Command> commands = new BindingList<Command>();
         bool moving;
         public InfoFileEdit(FormMain formmain, string filename)
         {

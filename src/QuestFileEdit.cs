@@ -1196,7 +1196,7 @@ namespace TalvaTo
 			// An empty segment, e.g. from "a;;b", is passed on as an empty name. The button is
 			// disabled while the text is empty.
 			slist.AddRange(this.textBoxFinishedQuests.Text.Split(new char[]{';'}));
-			FormFileList flist = new FormFileList("Quests:", slist, this.formmain, G3.InfoFileFolder, "_info_G3_World_01.info");
+			FormFileList flist = new FormFileList("Quests:", slist, this.formmain, G3.QuestFileFolder, "_quest_G3_World_01.quest");
 			flist.ShowDialog();
 		}
 		

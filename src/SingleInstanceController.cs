@@ -23,7 +23,7 @@ namespace TalvaTo {
         }
 
         protected override void OnCreateMainForm(){
-            MainForm = new FormMain();
+            MainForm = new FormMain(CommandLineArgs);
         }
     }
 }

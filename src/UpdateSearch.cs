@@ -8,6 +8,10 @@ namespace TalvaTo
         public static Version runningVersion;
         private static bool autoUpdate;
         public static string Link;
+        /// <summary>
+        /// Where the update file is read from; FormMain keeps it with its settings.
+        /// </summary>
+        public static string Address = "https://updates.example/update/Update.txt";
 
         public delegate void UpdateFoundEventHandler();
         private static UpdateFoundEventHandler updateFound;
@@ -83,7 +87,7 @@ namespace TalvaTo
                 // Everything below runs on a background thread, and any failure (network error,
                 // missing lines, unparsable version) is swallowed by the empty catch, so no event
                 // fires at all.
-                string result = client.DownloadString(new Uri("https://updates.example/update/Update.txt"));
+                string result = client.DownloadString(new Uri(Address));
 
                 // Splitting on both "\r\n" and "\n" with empty entries removed accepts either line
                 // ending and ignores blank lines.
