@@ -1288,7 +1288,6 @@ namespace TalvaTo
             // 
             // buttonAddCondItem
             // 
-            this.buttonAddCondItem.Enabled = false;
             this.buttonAddCondItem.Image = ((System.Drawing.Image)(resources.GetObject("buttonAddCondItem.Image")));
             this.buttonAddCondItem.Location = new System.Drawing.Point(695, 556);
             this.buttonAddCondItem.Margin = new System.Windows.Forms.Padding(7, 6, 7, 6);

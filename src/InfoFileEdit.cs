@@ -64,7 +64,7 @@ namespace TalvaTo
             // Clearing and refilling the bound list triggers bindingSource_ListChanged, which
             // rebuilds the six script text boxes from these commands.
             commands.Clear();
-            if (s1.Length > 0)
+            if (code.getValue("Info", "InfoScript_Commands").Length > 0)
             {
                 for (int i = 0; i < s1.Length; i++)
                 {

@@ -1,0 +1,215 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace TalvaTo.Tests
+{
+    /// <summary>
+    /// The editors' buttons that open a dialog, the dialog answered from a timer.
+    /// </summary>
+    public class DialogTests
+    {
+        [Fact]
+        public void SayWizardAddsOneSayPerSpeaker()
+        {
+            TestSupport.NewDataFolder();
+            FormMain formmain = Start(TestSupport.WriteInfo("CSP7"));
+            try
+            {
+                InfoFileEdit edit = TestSupport.Field<InfoFileEdit>(TestSupport.Documents(formmain)[0], "infofileedit");
+                TestSupport.WhenShown<FormSayWizard>(wizard =>
+                {
+                    foreach (string speaker in new[] { "player", "npc" })
+                    {
+                        TestSupport.Field<ComboBox>(wizard, "comboBoxSpeaker").Text = speaker;
+                        Click(wizard, "buttonAdd");
+                    }
+                    Click(wizard, "buttonOK");
+                });
+                Click(edit, "buttonSayWizard");
+
+                Assert.Equal("Say;Say", Text(edit, "textBoxInfoScriptCommands"));
+                Assert.Equal("player;npc", Text(edit, "textBoxInfoScriptEntities1"));
+                Assert.Equal("INFO_CSP7_01;INFO_CSP7_02", Text(edit, "textBoxInfoScriptTexts"));
+            }
+            finally
+            {
+                Close(formmain);
+            }
+        }
+
+        [Fact]
+        public void CondItemExtendsTheThreeConditionLists()
+        {
+            TestSupport.NewDataFolder();
+            FormMain formmain = Start(TestSupport.WriteInfo("CSP1", "CondItemContainer=Gorn", "CondItems=ItMw_Axe", "CondItemAmounts=1"));
+            try
+            {
+                InfoFileEdit edit = TestSupport.Field<InfoFileEdit>(TestSupport.Documents(formmain)[0], "infofileedit");
+                TestSupport.WhenShown<FormCondItem>(dialog =>
+                {
+                    TestSupport.Field<TextBox>(dialog, "textBoxCondItemContainer").Text = "player";
+                    TestSupport.Field<TextBox>(dialog, "textBoxCondItems").Text = "It_Gold";
+                    TestSupport.Field<TextBox>(dialog, "textBoxCondItemAmounts").Text = "50";
+                    Click(dialog, "buttonAdd");
+                });
+                Click(edit, "buttonAddCondItem");
+
+                Assert.Equal("Gorn;player", Text(edit, "textBoxCondItemContainer"));
+                Assert.Equal("ItMw_Axe;It_Gold", Text(edit, "textBoxCondItems"));
+                Assert.Equal("1;50", Text(edit, "textBoxCondItemAmounts"));
+            }
+            finally
+            {
+                Close(formmain);
+            }
+        }
+
+        [Fact]
+        public void OwnerListOpensTheChosenInfo()
+        {
+            TestSupport.NewDataFolder();
+            string first = TestSupport.WriteInfo("CSP1", "Owner=Gorn");
+            TestSupport.WriteInfo("CSP2", "Owner=Gorn");
+            FormMain formmain = Start(first);
+            try
+            {
+                InfoFileEdit edit = TestSupport.Field<InfoFileEdit>(TestSupport.Documents(formmain)[0], "infofileedit");
+                TestSupport.WhenShown<FormFileList>(list =>
+                {
+                    TestSupport.Field<ListBox>(list, "listBoxFiles").SelectedItem = "CSP2";
+                    Click(list, "buttonOpen");
+                });
+                Click(edit, "buttonOwnerList");
+                TestSupport.Pump();
+
+                Assert.Equal(new[] { "CSP1", "CSP2" }, TestSupport.Documents(formmain).Select(d => d.getName()));
+            }
+            finally
+            {
+                Close(formmain);
+            }
+        }
+
+        [Fact]
+        public void CancelInAddValueChangesNothing()
+        {
+            TestSupport.NewDataFolder();
+            FormMain formmain = Start(TestSupport.WriteInfo("CSP1", "CondPlayerKnows=EV_A"));
+            try
+            {
+                InfoFileEdit edit = TestSupport.Field<InfoFileEdit>(TestSupport.Documents(formmain)[0], "infofileedit");
+                TestSupport.WhenShown<FormAddValue>(dialog =>
+                {
+                    TestSupport.Field<TextBox>(dialog, "textBoxValue").Text = "EV_B";
+                    Click(dialog, "buttonCancel");
+                });
+                Click(edit, "buttonCondPlayerKnowsAdd");
+
+                Assert.Equal("EV_A", Text(edit, "textBoxCondPlayerKnows"));
+            }
+            finally
+            {
+                Close(formmain);
+            }
+        }
+
+        // Issue "two editor buttons": the Quest row's list shows the infos of the same quest.
+        [Fact]
+        public void QuestRowListsTheInfosOfTheSameQuest()
+        {
+            TestSupport.NewDataFolder();
+            string info = TestSupport.WriteInfo("CSP1", "Quest=Q_Gorn");
+            TestSupport.WriteInfo("CSP2", "Quest=Q_Gorn");
+            TestSupport.WriteInfo("CSP3", "Quest=Q_Other", "Parent=CSP1");
+            TestSupport.WriteInfo("CSP4", "Quest=Q_Gorn");
+            FormMain formmain = Start(info);
+            try
+            {
+                InfoFileEdit edit = TestSupport.Field<InfoFileEdit>(TestSupport.Documents(formmain)[0], "infofileedit");
+                string[] listed = null;
+                TestSupport.WhenShown<FormFileList>(list =>
+                {
+                    listed = TestSupport.Field<ListBox>(list, "listBoxFiles").Items.Cast<string>().OrderBy(s => s).ToArray();
+                    list.Close();
+                });
+                Click(edit, "buttonChildList");
+
+                Assert.Equal(new[] { "CSP1", "CSP2", "CSP4" }, listed);
+            }
+            finally
+            {
+                Close(formmain);
+            }
+        }
+
+        // Issue "two editor buttons": a quest's FinishedQuests list opens the chosen quest.
+        [Fact]
+        public void FinishedQuestsListOpensTheChosenQuest()
+        {
+            TestSupport.NewDataFolder();
+            string quest = TestSupport.WriteQuest("Q_Main", "FinishedQuests=Q_A;Q_B");
+            TestSupport.WriteQuest("Q_A");
+            TestSupport.WriteQuest("Q_B");
+            FormMain formmain = Start(quest);
+            try
+            {
+                QuestFileEdit edit = TestSupport.Field<QuestFileEdit>(TestSupport.Documents(formmain)[0], "questfileedit");
+                TestSupport.WhenShown<FormFileList>(list =>
+                {
+                    TestSupport.Field<ListBox>(list, "listBoxFiles").SelectedItem = "Q_B";
+                    Click(list, "buttonOpen");
+                });
+                // A file looked for in the wrong place shows a message instead.
+                Func<int> messages = TestSupport.CloseMessageBoxes();
+                Click(edit, "buttonopenquests");
+
+                Assert.Equal(0, messages());
+
+                Assert.Equal(new[] { "Q_Main", "Q_B" }, TestSupport.Documents(formmain).Select(d => d.getName()));
+            }
+            finally
+            {
+                Close(formmain);
+            }
+        }
+
+        private static void Click(Control owner, string button)
+        {
+            TestSupport.Field<Button>(owner, button).PerformClick();
+        }
+
+        private static string Text(Control owner, string textbox)
+        {
+            return TestSupport.Field<TextBox>(owner, textbox).Text;
+        }
+
+        private static FormMain Start(string file)
+        {
+            Forget();
+            return TestSupport.StartMain(file);
+        }
+
+        /// <summary>
+        /// FormMain brings back the last run's data folder and documents: forget both.
+        /// </summary>
+        private static void Forget()
+        {
+            File.Delete(Path.Combine(G3.AppDataFolder, "settings.ini"));
+            File.Delete(Path.Combine(G3.AppDataFolder, "last.txt"));
+        }
+
+        /// <summary>
+        /// Closes without the save question: the changes count as kept.
+        /// </summary>
+        private static void Close(FormMain formmain)
+        {
+            foreach (FormFile document in TestSupport.Documents(formmain))
+                document.refreshOldCode();
+            formmain.Close();
+            Forget();
+        }
+    }
+}
