@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -15,7 +14,7 @@ namespace TalvaTo.Tests
         public void SayWizardAddsOneSayPerSpeaker()
         {
             TestSupport.NewDataFolder();
-            FormMain formmain = Start(TestSupport.WriteInfo("CSP7"));
+            FormMain formmain = TestSupport.StartFresh(TestSupport.WriteInfo("CSP7"));
             try
             {
                 InfoFileEdit edit = TestSupport.Field<InfoFileEdit>(TestSupport.Documents(formmain)[0], "infofileedit");
@@ -36,7 +35,7 @@ namespace TalvaTo.Tests
             }
             finally
             {
-                Close(formmain);
+                TestSupport.CloseMain(formmain);
             }
         }
 
@@ -44,7 +43,7 @@ namespace TalvaTo.Tests
         public void CondItemExtendsTheThreeConditionLists()
         {
             TestSupport.NewDataFolder();
-            FormMain formmain = Start(TestSupport.WriteInfo("CSP1", "CondItemContainer=Gorn", "CondItems=ItMw_Axe", "CondItemAmounts=1"));
+            FormMain formmain = TestSupport.StartFresh(TestSupport.WriteInfo("CSP1", "CondItemContainer=Gorn", "CondItems=ItMw_Axe", "CondItemAmounts=1"));
             try
             {
                 InfoFileEdit edit = TestSupport.Field<InfoFileEdit>(TestSupport.Documents(formmain)[0], "infofileedit");
@@ -63,7 +62,7 @@ namespace TalvaTo.Tests
             }
             finally
             {
-                Close(formmain);
+                TestSupport.CloseMain(formmain);
             }
         }
 
@@ -73,7 +72,7 @@ namespace TalvaTo.Tests
             TestSupport.NewDataFolder();
             string first = TestSupport.WriteInfo("CSP1", "Owner=Gorn");
             TestSupport.WriteInfo("CSP2", "Owner=Gorn");
-            FormMain formmain = Start(first);
+            FormMain formmain = TestSupport.StartFresh(first);
             try
             {
                 InfoFileEdit edit = TestSupport.Field<InfoFileEdit>(TestSupport.Documents(formmain)[0], "infofileedit");
@@ -89,7 +88,7 @@ namespace TalvaTo.Tests
             }
             finally
             {
-                Close(formmain);
+                TestSupport.CloseMain(formmain);
             }
         }
 
@@ -97,7 +96,7 @@ namespace TalvaTo.Tests
         public void CancelInAddValueChangesNothing()
         {
             TestSupport.NewDataFolder();
-            FormMain formmain = Start(TestSupport.WriteInfo("CSP1", "CondPlayerKnows=EV_A"));
+            FormMain formmain = TestSupport.StartFresh(TestSupport.WriteInfo("CSP1", "CondPlayerKnows=EV_A"));
             try
             {
                 InfoFileEdit edit = TestSupport.Field<InfoFileEdit>(TestSupport.Documents(formmain)[0], "infofileedit");
@@ -112,7 +111,7 @@ namespace TalvaTo.Tests
             }
             finally
             {
-                Close(formmain);
+                TestSupport.CloseMain(formmain);
             }
         }
 
@@ -125,7 +124,7 @@ namespace TalvaTo.Tests
             TestSupport.WriteInfo("CSP2", "Quest=Q_Gorn");
             TestSupport.WriteInfo("CSP3", "Quest=Q_Other", "Parent=CSP1");
             TestSupport.WriteInfo("CSP4", "Quest=Q_Gorn");
-            FormMain formmain = Start(info);
+            FormMain formmain = TestSupport.StartFresh(info);
             try
             {
                 InfoFileEdit edit = TestSupport.Field<InfoFileEdit>(TestSupport.Documents(formmain)[0], "infofileedit");
@@ -141,7 +140,7 @@ namespace TalvaTo.Tests
             }
             finally
             {
-                Close(formmain);
+                TestSupport.CloseMain(formmain);
             }
         }
 
@@ -153,7 +152,7 @@ namespace TalvaTo.Tests
             string quest = TestSupport.WriteQuest("Q_Main", "FinishedQuests=Q_A;Q_B");
             TestSupport.WriteQuest("Q_A");
             TestSupport.WriteQuest("Q_B");
-            FormMain formmain = Start(quest);
+            FormMain formmain = TestSupport.StartFresh(quest);
             try
             {
                 QuestFileEdit edit = TestSupport.Field<QuestFileEdit>(TestSupport.Documents(formmain)[0], "questfileedit");
@@ -172,7 +171,7 @@ namespace TalvaTo.Tests
             }
             finally
             {
-                Close(formmain);
+                TestSupport.CloseMain(formmain);
             }
         }
 
@@ -184,32 +183,6 @@ namespace TalvaTo.Tests
         private static string Text(Control owner, string textbox)
         {
             return TestSupport.Field<TextBox>(owner, textbox).Text;
-        }
-
-        private static FormMain Start(string file)
-        {
-            Forget();
-            return TestSupport.StartMain(file);
-        }
-
-        /// <summary>
-        /// FormMain brings back the last run's data folder and documents: forget both.
-        /// </summary>
-        private static void Forget()
-        {
-            File.Delete(Path.Combine(G3.AppDataFolder, "settings.ini"));
-            File.Delete(Path.Combine(G3.AppDataFolder, "last.txt"));
-        }
-
-        /// <summary>
-        /// Closes without the save question: the changes count as kept.
-        /// </summary>
-        private static void Close(FormMain formmain)
-        {
-            foreach (FormFile document in TestSupport.Documents(formmain))
-                document.refreshOldCode();
-            formmain.Close();
-            Forget();
         }
     }
 }

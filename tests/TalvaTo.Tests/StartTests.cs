@@ -16,7 +16,7 @@ namespace TalvaTo.Tests
             string info = TestSupport.WriteInfo("CSP1", "Owner=Gorn");
             string quest = TestSupport.WriteQuest("Q_Gorn", "LogTopic=QUEST_Q_Gorn");
 
-            FormMain formmain = TestSupport.StartMain(info, quest);
+            FormMain formmain = TestSupport.StartFresh(info, quest);
             try
             {
                 Assert.True(formmain.IsMdiContainer);
@@ -38,7 +38,7 @@ namespace TalvaTo.Tests
             }
             finally
             {
-                formmain.Close();
+                TestSupport.CloseMain(formmain);
             }
         }
 

@@ -129,6 +129,34 @@ namespace TalvaTo.Tests
             return formmain;
         }
 
+        /// <summary>
+        /// StartMain with nothing kept by an earlier main window: no documents to open again and
+        /// no data folder but the one the test chose.
+        /// </summary>
+        public static FormMain StartFresh(params string[] files)
+        {
+            Forget();
+            return StartMain(files);
+        }
+
+        /// <summary>
+        /// Closes the main window without the save question (its documents count as saved) and
+        /// forgets what it kept.
+        /// </summary>
+        public static void CloseMain(FormMain formmain)
+        {
+            foreach (FormFile document in Documents(formmain))
+                document.refreshOldCode();
+            formmain.Close();
+            Forget();
+        }
+
+        private static void Forget()
+        {
+            File.Delete(Path.Combine(G3.AppDataFolder, "settings.ini"));
+            File.Delete(Path.Combine(G3.AppDataFolder, "last.txt"));
+        }
+
         public static FormFile[] Documents(FormMain formmain)
         {
             return formmain.MdiChildren.OfType<FormFile>().ToArray();
