@@ -23,11 +23,8 @@ namespace TalvaTo
             this.suffix = suffix;
 
             this.labelTitle.Text = title;
-            if (names != null)
-            {
-                foreach (string name in names)
-                    this.listBoxFiles.Items.Add(name);
-            }
+            foreach (string name in names)
+                this.listBoxFiles.Items.Add(name);
         }
 
         /// <summary>

@@ -70,7 +70,6 @@ namespace TalvaTo
             // 
             // neueInfodateiToolStripMenuItem
             // 
-            this.neueInfodateiToolStripMenuItem.Image = global::TalvaTo.Properties.Resources.document_attribute_i1.ToBitmap();
             this.neueInfodateiToolStripMenuItem.Name = "neueInfodateiToolStripMenuItem";
             this.neueInfodateiToolStripMenuItem.Size = new System.Drawing.Size(168, 22);
             this.neueInfodateiToolStripMenuItem.Text = "Neue Infodatei";
@@ -78,7 +77,6 @@ namespace TalvaTo
             // 
             // neueQuestdateiToolStripMenuItem
             // 
-            this.neueQuestdateiToolStripMenuItem.Image = global::TalvaTo.Properties.Resources.document_attribute_q1.ToBitmap();
             this.neueQuestdateiToolStripMenuItem.Name = "neueQuestdateiToolStripMenuItem";
             this.neueQuestdateiToolStripMenuItem.Size = new System.Drawing.Size(168, 22);
             this.neueQuestdateiToolStripMenuItem.Text = "Neue Questdatei";
@@ -86,7 +84,6 @@ namespace TalvaTo
             // 
             // öffnenToolStripMenuItem
             // 
-            this.öffnenToolStripMenuItem.Image = global::TalvaTo.Properties.Resources.document__arrow;
             this.öffnenToolStripMenuItem.Name = "öffnenToolStripMenuItem";
             this.öffnenToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.O)));
             this.öffnenToolStripMenuItem.Size = new System.Drawing.Size(168, 22);
@@ -112,7 +109,6 @@ namespace TalvaTo
             // 
             // arbeitsverzeichnisToolStripMenuItem
             // 
-            this.arbeitsverzeichnisToolStripMenuItem.Image = global::TalvaTo.Properties.Resources.folder_search_result;
             this.arbeitsverzeichnisToolStripMenuItem.Name = "arbeitsverzeichnisToolStripMenuItem";
             this.arbeitsverzeichnisToolStripMenuItem.Size = new System.Drawing.Size(220, 22);
             this.arbeitsverzeichnisToolStripMenuItem.Text = "Arbeitsverzeichnis wählen";
@@ -120,7 +116,6 @@ namespace TalvaTo
             // 
             // textdateiToolStripMenuItem
             // 
-            this.textdateiToolStripMenuItem.Image = global::TalvaTo.Properties.Resources.document_text;
             this.textdateiToolStripMenuItem.Name = "textdateiToolStripMenuItem";
             this.textdateiToolStripMenuItem.Size = new System.Drawing.Size(220, 22);
             this.textdateiToolStripMenuItem.Text = "Textdatei wählen";

@@ -26,14 +26,6 @@ namespace TalvaTo.Properties {
             }
         }
 
-        internal static global::System.Globalization.CultureInfo Culture {
-            get {
-                return resourceCulture;
-            }
-            set {
-                resourceCulture = value;
-            }
-        }
 
         internal static System.Drawing.Bitmap document_text {
             get {

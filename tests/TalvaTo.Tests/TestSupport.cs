@@ -71,7 +71,15 @@ namespace TalvaTo.Tests
         /// </summary>
         public static void WhenShown<T>(Action<T> answer) where T : Form
         {
-            WhenShown(form => form is T, form => answer((T)form));
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
+                timer.Stop();
+                answer(form);
+            };
+            timer.Start();
         }
 
         /// <summary>
@@ -91,19 +99,6 @@ namespace TalvaTo.Tests
             };
             timer.Start();
             return () => { Pump(); timer.Stop(); return count; };
-        }
-
-        private static void WhenShown(Func<Form, bool> match, Action<Form> answer)
-        {
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += delegate
-            {
-                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => match(f) && f.Visible);
-                if (form == null) return;
-                timer.Stop();
-                answer(form);
-            };
-            timer.Start();
         }
 
         public static void Pump(int milliseconds = 300)
