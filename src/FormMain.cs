@@ -89,9 +89,7 @@ namespace TalvaTo
             IniFile settings = new IniFile();
             if (File.Exists(settingsPath))
                 settings.Read(File.ReadAllText(settingsPath, Encoding.Default));
-            string dataFolder = settings.getValue("Settings", "DataFolder");
-            if (!string.IsNullOrEmpty(dataFolder))
-                G3.refreshFolders(dataFolder);
+            G3.refreshFolders(settings.getValue("Settings", "DataFolder"));
             iniTextFile = settings.getValue("Settings", "TextFile");
             string updateAddress = settings.getValue("Settings", "UpdateAddress");
             if (!string.IsNullOrEmpty(updateAddress))
@@ -103,7 +101,7 @@ namespace TalvaTo
             IniFile settings = new IniFile();
             settings.setValue("Settings", "UpdateAddress", UpdateSearch.Address);
             settings.setValue("Settings", "TextFile", iniTextFile);
-            settings.setValue("Settings", "DataFolder", G3.DataFolder ?? string.Empty);
+            settings.setValue("Settings", "DataFolder", G3.DataFolder);
             File.WriteAllText(settingsPath, settings.getInhalt(), Encoding.Default);
         }
 

@@ -227,7 +227,8 @@ namespace TalvaTo
         private void buttonParentSearch_Click(object sender, EventArgs e)
         {
             openFileDialog1.Filter = "Gothic 3 Infofile (*.info)|*.info";
-            openFileDialog1.ShowDialog();
+            if (openFileDialog1.ShowDialog() != DialogResult.OK)
+                return;
             // Strips the world suffix so only the bare entry name is stored. This is the same name
             // that textBoxParent_TextChanged rebuilds the file name from.
             textBoxParent.Text = Path.GetFileNameWithoutExtension(openFileDialog1.FileName.Replace("_info_G3_World_01", string.Empty));
@@ -280,7 +281,8 @@ namespace TalvaTo
         private void buttonQuestSearch_Click(object sender, EventArgs e)
         {
             openFileDialog1.Filter = "Gothic 3 Questfile (*.quest)|*.quest";
-            openFileDialog1.ShowDialog();
+            if (openFileDialog1.ShowDialog() != DialogResult.OK)
+                return;
             textBoxQuest.Text = Path.GetFileNameWithoutExtension(openFileDialog1.FileName.Replace("_quest_G3_World_01", string.Empty));
         }
 
@@ -358,7 +360,7 @@ namespace TalvaTo
 
         private void buttonInfoList_Click(object sender, EventArgs e)
         {
-            FormFileList listforminfos = new FormFileList("Infodateien der Quest " + textBoxName.Text, Tools.getCacheFileList(G3.InfoFileFolder, "info", "Info", "Quest", textBoxQuest.Text, "_info_G3_World_01"), formmain, G3.InfoFileFolder, "_info_G3_World_01.info");
+            FormFileList listforminfos = new FormFileList("Infodateien der Quest " + textBoxQuest.Text, Tools.getCacheFileList(G3.InfoFileFolder, "info", "Info", "Quest", textBoxQuest.Text, "_info_G3_World_01"), formmain, G3.InfoFileFolder, "_info_G3_World_01.info");
             listforminfos.ShowDialog();
         }
 

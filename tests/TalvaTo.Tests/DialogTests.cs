@@ -175,6 +175,27 @@ namespace TalvaTo.Tests
             }
         }
 
+        // Issue "three faults", 2.
+        [Fact]
+        public void CancelInTheParentSearchKeepsTheParent()
+        {
+            TestSupport.NewDataFolder();
+            FormMain formmain = TestSupport.StartFresh(TestSupport.WriteInfo("CSP2", "Parent=CSP1"));
+            try
+            {
+                InfoFileEdit edit = TestSupport.Field<InfoFileEdit>(TestSupport.Documents(formmain)[0], "infofileedit");
+                Func<int> dialogs = TestSupport.CloseMessageBoxes("DialogForm");
+                Click(edit, "buttonParentSearch");
+
+                Assert.Equal(1, dialogs());
+                Assert.Equal("CSP1", Text(edit, "textBoxParent"));
+            }
+            finally
+            {
+                TestSupport.CloseMain(formmain);
+            }
+        }
+
         private static void Click(Control owner, string button)
         {
             TestSupport.Field<Button>(owner, button).PerformClick();

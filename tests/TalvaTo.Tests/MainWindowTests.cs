@@ -152,20 +152,28 @@ namespace TalvaTo.Tests
             }
         }
 
+        // Issue "three faults", 1: at a first start no data folder is set, yet an info file that
+        // names a Parent and a Quest opens.
         [Fact]
-        public void SavingWithoutADataFolderWritesNothing()
+        public void WithoutADataFolderAFileOpensAndSavingWritesNothing()
         {
-            string data = TestSupport.NewDataFolder();
-            G3.DataFolder = null;
-            FormMain formmain = TestSupport.StartFresh();
+            TestSupport.NewDataFolder();
+            string info = TestSupport.WriteInfo("CSP6", "Parent=CSP1", "Quest=Q_Gorn");
+            string written = File.ReadAllText(info);
+            G3.DataFolder = G3.InfoFileFolder = G3.QuestFileFolder = null;
+            FormMain formmain = TestSupport.StartFresh(info);
             try
             {
-                FormFile document = NewDocument(formmain, "neueInfodateiToolStripMenuItem", "CSP6");
+                FormFile document = TestSupport.Documents(formmain).Single();
+                InfoFileEdit editor = TestSupport.Field<InfoFileEdit>(document, "infofileedit");
+                Assert.Equal("CSP1", TestSupport.Field<TextBox>(editor, "textBoxParent").Text);
+                Assert.Equal("Q_Gorn", TestSupport.Field<TextBox>(editor, "textBoxQuest").Text);
+
                 Func<int> messages = TestSupport.CloseMessageBoxes();
                 Click(document, "speichernToolStripMenuItem");
 
                 Assert.Equal(1, messages());
-                Assert.Empty(Directory.GetFiles(data, "*", SearchOption.AllDirectories));
+                Assert.Equal(written, File.ReadAllText(info));
             }
             finally
             {

@@ -83,15 +83,16 @@ namespace TalvaTo.Tests
         }
 
         /// <summary>
-        /// Closes the message boxes that the next calls show and counts them.
+        /// Closes the message boxes that the next calls show and counts them; with "DialogForm",
+        /// Mono's file dialogs instead, which closing cancels.
         /// </summary>
-        public static Func<int> CloseMessageBoxes()
+        public static Func<int> CloseMessageBoxes(string formType = "MessageBoxForm")
         {
             int count = 0;
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += delegate
             {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToArray())
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == formType && f.Visible).ToArray())
                 {
                     count++;
                     box.Close();
@@ -126,11 +127,12 @@ namespace TalvaTo.Tests
 
         /// <summary>
         /// StartMain with nothing kept by an earlier main window: no documents to open again and
-        /// no data folder but the one the test chose.
+        /// settings that name the data folder the test chose, or none.
         /// </summary>
         public static FormMain StartFresh(params string[] files)
         {
             Forget();
+            File.WriteAllText(Path.Combine(G3.AppDataFolder, "settings.ini"), "[Settings]\r\nDataFolder=" + G3.DataFolder + "\r\n");
             return StartMain(files);
         }
 
