@@ -144,7 +144,7 @@ namespace TalvaTo
 
         private void speichernToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Save();
+            if (!Save()) return;
             refreshCode();
             refreshOldCode();
         }
@@ -152,9 +152,9 @@ namespace TalvaTo
         /// Writes the document as &lt;name&gt;_info_G3_World_01.info or
         /// &lt;name&gt;_quest_G3_World_01.quest in the matching folder, overwriting any file
         /// already there. Nothing is written when the data folder or the name is empty; a message
-        /// box is shown instead.
+        /// box is shown instead and false is returned.
         /// </summary>
-        private void Save()
+        private bool Save()
         {
             if (!string.IsNullOrEmpty(G3.DataFolder))
             {
@@ -178,10 +178,12 @@ namespace TalvaTo
                     File.WriteAllText(savefilename, message, Encoding.Default);
                     RecentFiles.Add(savefilename);
                     fullFileName = savefilename;
+                    return true;
                 }
                 else MessageBox.Show("Bitte Namen angeben!");
             }
             else MessageBox.Show("Bitte Arbeitsverzeichniss angeben!");
+            return false;
         }
 
         private void schließenToolStripMenuItem_Click_1(object sender, EventArgs e)
@@ -190,9 +192,9 @@ namespace TalvaTo
         }
 
         /// <summary>
-        /// Compares against the snapshot taken on load and on save. Choosing Yes saves and then
-        /// closes even if Save only showed a message and wrote nothing; Cancel keeps the form open
-        /// and the toolbar button alive.
+        /// Compares against the snapshot taken on load and on a save that wrote the file. Choosing
+        /// Yes saves and then closes; when Save only showed a message and wrote nothing, the form
+        /// stays open as with Cancel, which keeps the form open and the toolbar button alive.
         /// </summary>
         private void FormFile_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -200,7 +202,7 @@ namespace TalvaTo
             if (!this.oldcode.Equals( getCode()))
             {
                 DialogResult result = MessageBox.Show("Änderungen an " + this.Text + " speichern?", "Dokument schließen", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2);
-                if (result == DialogResult.Yes) Save();
+                if (result == DialogResult.Yes && !Save()) e.Cancel = true;
                 if (result == DialogResult.Cancel) e.Cancel = true;
             }
             if (!e.Cancel)

@@ -53,14 +53,14 @@ namespace TalvaTo
             textBoxTeachSkill.Text = code.getValue("Info", "TeachSkill");
 
             // The command list has no trailing ';' appended, so it decides how many commands
-            // exist. The other five lists get one extra ';' so a missing trailing value still
-            // yields an element at every command index.
+            // exist. The other five lists get one extra ';' per command so missing values, or an
+            // empty list, still yield an element at every command index.
             string[] s1 = code.getValue("Info", "InfoScript_Commands").Split(new string[] { ";" }, StringSplitOptions.None);
-            string[] s2 = (code.getValue("Info", "InfoScript_Entities1") + ";").Split(new string[] { ";" }, StringSplitOptions.None);
-            string[] s3 = (code.getValue("Info", "InfoScript_Entities2") + ";").Split(new string[] { ";" }, StringSplitOptions.None);
-            string[] s4 = (code.getValue("Info", "InfoScript_IDs1") + ";").Split(new string[] { ";" }, StringSplitOptions.None);
-            string[] s5 = (code.getValue("Info", "InfoScript_IDs2") + ";").Split(new string[] { ";" }, StringSplitOptions.None);
-            string[] s6 = (code.getValue("Info", "InfoScript_Texts") + ";").Split(new string[] { ";" }, StringSplitOptions.None);
+            string[] s2 = (code.getValue("Info", "InfoScript_Entities1") + new string(';', s1.Length)).Split(new string[] { ";" }, StringSplitOptions.None);
+            string[] s3 = (code.getValue("Info", "InfoScript_Entities2") + new string(';', s1.Length)).Split(new string[] { ";" }, StringSplitOptions.None);
+            string[] s4 = (code.getValue("Info", "InfoScript_IDs1") + new string(';', s1.Length)).Split(new string[] { ";" }, StringSplitOptions.None);
+            string[] s5 = (code.getValue("Info", "InfoScript_IDs2") + new string(';', s1.Length)).Split(new string[] { ";" }, StringSplitOptions.None);
+            string[] s6 = (code.getValue("Info", "InfoScript_Texts") + new string(';', s1.Length)).Split(new string[] { ";" }, StringSplitOptions.None);
             // Clearing and refilling the bound list triggers bindingSource_ListChanged, which
             // rebuilds the six script text boxes from these commands.
             commands.Clear();
@@ -96,8 +96,10 @@ namespace TalvaTo
             // ("7 - Push").
             comboBoxInfoType.SelectedIndex = InfoTypeIndexToGUI(Tools.convertStringToInt(code.getValue("Info", "InfoType"), 7));
             // A missing or unparsable ConditionType falls back to code 52, which shows as list
-            // index 42.
+            // index 42. Loading is no choice of the type, so it asks for no command.
+            comboBoxConditionType.SelectedIndexChanged -= comboBoxConditionType_SelectedIndexChanged;
             comboBoxConditionType.SelectedIndex = ConditionTypeIndexToGUI(Tools.convertStringToInt(code.getValue("Info", "ConditionType"), 52));
+            comboBoxConditionType.SelectedIndexChanged += comboBoxConditionType_SelectedIndexChanged;
             textBoxQuest.Text = code.getValue("Info", "Quest");
             textBoxParent.Text = code.getValue("Info", "Parent");
             checkBoxInfoGiven.Checked = code.getValue("Info", "InfoGiven").ToLower() == "true";
@@ -644,8 +646,8 @@ namespace TalvaTo
         private void RefreshMoveActionAccess()
         {
             // Move buttons need at least two commands and a selection that has a neighbour in that
-            // direction. Position 0 counts as no selection for delete and edit.
-            buttonCommandMoveDown.Enabled = commands.Count > 1 && infoCommandPosition < commands.Count;
+            // direction. Position 0 counts as no selection for move down, delete and edit.
+            buttonCommandMoveDown.Enabled = commands.Count > 1 && infoCommandPosition > 0 && infoCommandPosition < commands.Count;
             buttonCommandMoveUp.Enabled = commands.Count > 1 && infoCommandPosition > 1;
             buttonCommandsClear.Enabled = infoCommandPosition > 0;
             buttonDeleteAll.Enabled = commands.Count > 0;
@@ -693,7 +695,7 @@ namespace TalvaTo
             {
                 textBoxCondPlayerPartyMember.Text += string.IsNullOrEmpty(textBoxCondPlayerPartyMember.Text) ? string.Empty : ";";
                 textBoxCondPlayerPartyMember.Text += forminputboxa.Value;
-                CacheCollection.CacheGamevents.AddCheck(forminputboxa.Value);
+                CacheCollection.CacheOwners.AddCheck(forminputboxa.Value);
             }
         }
 

@@ -1188,6 +1188,7 @@ namespace TalvaTo
 				this.textBoxFinishedQuests.Text += fadd.Value;
 				CacheCollection.CacheQuests.AddCheck(fadd.Value);
 			}
+			fadd.Dispose();
 		}
 		
 		private void buttonopenquests_Click(object sender, EventArgs e)
@@ -1198,6 +1199,7 @@ namespace TalvaTo
 			slist.AddRange(this.textBoxFinishedQuests.Text.Split(new char[]{';'}));
 			FormFileList flist = new FormFileList("Quests:", slist, this.formmain, G3.QuestFileFolder, "_quest_G3_World_01.quest");
 			flist.ShowDialog();
+			flist.Dispose();
 		}
 		
 		/// <summary>
@@ -1248,6 +1250,7 @@ namespace TalvaTo
 				this.textBoxFinishedQuests.Text += string.IsNullOrEmpty(this.textBoxFinishedQuests.Text) ? "" : ";";
 				this.textBoxFinishedQuests.Text += fadd.Value;
 			}
+			fadd.Dispose();
 		}
 		
 		/// <summary>

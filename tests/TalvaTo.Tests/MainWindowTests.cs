@@ -153,7 +153,8 @@ namespace TalvaTo.Tests
         }
 
         // Issue "three faults", 1: at a first start no data folder is set, yet an info file that
-        // names a Parent and a Quest opens.
+        // names a Parent and a Quest opens. Issue "numbered finds", 1: the edit that could not be
+        // saved is still unsaved when the document closes.
         [Fact]
         public void WithoutADataFolderAFileOpensAndSavingWritesNothing()
         {
@@ -169,11 +170,18 @@ namespace TalvaTo.Tests
                 Assert.Equal("CSP1", TestSupport.Field<TextBox>(editor, "textBoxParent").Text);
                 Assert.Equal("Q_Gorn", TestSupport.Field<TextBox>(editor, "textBoxQuest").Text);
 
+                TestSupport.Field<TextBox>(editor, "textBoxOwner").Text = "Gorn";
                 Func<int> messages = TestSupport.CloseMessageBoxes();
                 Click(document, "speichernToolStripMenuItem");
 
                 Assert.Equal(1, messages());
                 Assert.Equal(written, File.ReadAllText(info));
+
+                // Closing asks; Yes, with the save refused again, keeps the document open.
+                Func<int> answers = TestSupport.CloseMessageBoxes(answer: DialogResult.Yes);
+                document.Close();
+                Assert.Equal(2, answers());
+                Assert.Single(TestSupport.Documents(formmain));
             }
             finally
             {

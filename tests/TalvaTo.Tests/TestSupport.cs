@@ -48,7 +48,7 @@ namespace TalvaTo.Tests
         public static string WriteInfo(string name, params string[] lines)
         {
             string path = Path.Combine(G3.InfoFileFolder, name + "_info_G3_World_01.info");
-            // With no types the editor falls back to ConditionType 52 and InfoType 7, and asks.
+            // With no types the editor falls back to ConditionType 52 and InfoType 7, and asks for Permanent.
             File.WriteAllText(path, "[Info]\r\nName=" + name + "\r\nConditionType=3\r\nInfoType=3\r\n" + string.Join("\r\n", lines) + "\r\n");
             return path;
         }
@@ -83,10 +83,10 @@ namespace TalvaTo.Tests
         }
 
         /// <summary>
-        /// Closes the message boxes that the next calls show and counts them; with "DialogForm",
-        /// Mono's file dialogs instead, which closing cancels.
+        /// Closes the message boxes that the next calls show, with the answer when one is given,
+        /// and counts them; with "DialogForm", Mono's file dialogs instead, which closing cancels.
         /// </summary>
-        public static Func<int> CloseMessageBoxes(string formType = "MessageBoxForm")
+        public static Func<int> CloseMessageBoxes(string formType = "MessageBoxForm", DialogResult answer = DialogResult.None)
         {
             int count = 0;
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -95,7 +95,8 @@ namespace TalvaTo.Tests
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == formType && f.Visible).ToArray())
                 {
                     count++;
-                    box.Close();
+                    if (answer == DialogResult.None) box.Close();
+                    else box.DialogResult = answer;
                 }
             };
             timer.Start();
