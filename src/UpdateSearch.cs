@@ -14,61 +14,10 @@ namespace TalvaTo
         public static string Address = "https://updates.example/update/Update.txt";
 
         public delegate void UpdateFoundEventHandler();
-        private static UpdateFoundEventHandler updateFound;
-        public static event UpdateFoundEventHandler OnUpdateFound
-        {
-            add
-            {
-                // Lock-free add: retry until no other thread replaced the delegate between reading
-                // and swapping it.
-                UpdateFoundEventHandler h2;
-                UpdateFoundEventHandler h1 = updateFound;
-                do
-                {
-                    h2 = h1;
-                    UpdateFoundEventHandler h3 = (UpdateFoundEventHandler)System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange<UpdateFoundEventHandler>(ref updateFound, h3, h2);
-                } while (h1 != h2);
-            } remove
-            {
-                UpdateFoundEventHandler h2;
-                UpdateFoundEventHandler h1 = updateFound;
-                do
-                {
-                    h2 = h1;
-                    UpdateFoundEventHandler h3 = (UpdateFoundEventHandler)System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange<UpdateFoundEventHandler>(ref updateFound, h3, h2);
-                } while (h1 != h2);
-            }
-        }
+        public static event UpdateFoundEventHandler OnUpdateFound;
 
         public delegate void UpdateNotFoundEventHandler();
-        private static UpdateNotFoundEventHandler updateNotFound;
-        public static event UpdateNotFoundEventHandler OnUpdateNotFound
-        {
-            add
-            {
-                UpdateNotFoundEventHandler h2;
-                UpdateNotFoundEventHandler h1 = updateNotFound;
-                do
-                {
-                    h2 = h1;
-                    UpdateNotFoundEventHandler h3 = (UpdateNotFoundEventHandler)System.Delegate.Combine(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange<UpdateNotFoundEventHandler>(ref updateNotFound, h3, h2);
-                } while (h1 != h2);
-            }
-            remove
-            {
-                UpdateNotFoundEventHandler h2;
-                UpdateNotFoundEventHandler h1 = updateNotFound;
-                do
-                {
-                    h2 = h1;
-                    UpdateNotFoundEventHandler h3 = (UpdateNotFoundEventHandler)System.Delegate.Remove(h2, value);
-                    h1 = System.Threading.Interlocked.CompareExchange<UpdateNotFoundEventHandler>(ref updateNotFound, h3, h2);
-                } while (h1 != h2);
-            }
-        }
+        public static event UpdateNotFoundEventHandler OnUpdateNotFound;
 
         public static void Update(bool auto)
         {
@@ -112,16 +61,16 @@ namespace TalvaTo
                     int compareResult = runningVersion.CompareTo(lastVersion);
                     if (compareResult < 0)
                     {
-                        // Link is written before updateFound is raised so handlers can read it.
+                        // Link is written before OnUpdateFound is raised so handlers can read it.
                         Link = lines[stable + 2];
                         // Handlers run on the background thread, so Windows Forms subscribers must
                         // marshal to the UI thread themselves.
-                        if (updateFound != null)
-                            updateFound();
+                        if (OnUpdateFound != null)
+                            OnUpdateFound();
                     }
                     else if(!autoUpdate)
-                        if (updateNotFound != null)
-                            updateNotFound();
+                        if (OnUpdateNotFound != null)
+                            OnUpdateNotFound();
                 }
             }
             catch (Exception)
