@@ -117,7 +117,7 @@ namespace TalvaTo
         }
         public void refreshCode()
         {
-            if (Filetype.Equals("quest")) richTextBox1.Text =  questfileedit.getsetCode();
+            if (Filetype.Equals("quest")) richTextBox1.Text =  questfileedit.getCode();
             if (Filetype.Equals("info")) richTextBox1.Text  = infofileedit.getCode();
         }
 

@@ -16,7 +16,7 @@ namespace TalvaTo
         private void InitializeComponent()
         {
             this.label1 = new System.Windows.Forms.Label();
-            this.button1 = new System.Windows.Forms.Button();
+            this.buttonAdd = new System.Windows.Forms.Button();
             this.textBoxInfoScript_Entities2 = new System.Windows.Forms.TextBox();
             this.textBoxInfoScriptIDs1 = new System.Windows.Forms.TextBox();
             this.textBoxInfoScriptIDs2 = new System.Windows.Forms.TextBox();
@@ -49,15 +49,15 @@ namespace TalvaTo
             this.label1.TabIndex = 0;
             this.label1.Text = "InfoScript Entities1";
             // 
-            // button1
+            // buttonAdd
             // 
-            this.button1.Location = new System.Drawing.Point(218, 183);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 23);
-            this.button1.TabIndex = 6;
-            this.button1.Text = "Hinzufügen";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.buttonAdd.Location = new System.Drawing.Point(218, 183);
+            this.buttonAdd.Name = "buttonAdd";
+            this.buttonAdd.Size = new System.Drawing.Size(75, 23);
+            this.buttonAdd.TabIndex = 6;
+            this.buttonAdd.Text = "Hinzufügen";
+            this.buttonAdd.UseVisualStyleBackColor = true;
+            this.buttonAdd.Click += new System.EventHandler(this.buttonAdd_Click);
             // 
             // textBoxInfoScript_Entities2
             // 
@@ -357,7 +357,7 @@ namespace TalvaTo
             this.Controls.Add(this.textBoxInfoScriptIDs2);
             this.Controls.Add(this.textBoxInfoScriptIDs1);
             this.Controls.Add(this.textBoxInfoScript_Entities2);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.buttonAdd);
             this.Controls.Add(this.label1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "FormInfoScript";
@@ -373,7 +373,7 @@ namespace TalvaTo
         }
 
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button buttonAdd;
         private System.Windows.Forms.TextBox textBoxInfoScript_Entities2;
         private System.Windows.Forms.TextBox textBoxInfoScriptIDs1;
         private System.Windows.Forms.TextBox textBoxInfoScriptIDs2;

@@ -12,7 +12,7 @@ namespace TalvaTo
         /// </summary>
         public bool add;
         /// <summary>
-        /// These are filled only in button1_Click, from the field texts at that moment. Disabled
+        /// These are filled only in buttonAdd_Click, from the field texts at that moment. Disabled
         /// fields contribute whatever text they hold, which is usually empty after a command
         /// change.
         /// </summary>
@@ -40,7 +40,7 @@ namespace TalvaTo
             // Only the edit constructor retitles the dialog. The add constructor keeps the
             // designer's title and button text.
             this.Text = "Editieren";
-            this.button1.Text = "Editieren";
+            this.buttonAdd.Text = "Editieren";
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace TalvaTo
         /// commands. These comparisons are ordinal and case-sensitive, so text typed in another
         /// case records nothing.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void buttonAdd_Click(object sender, EventArgs e)
         {
             // This is set first so that the caller sees a confirmed result even though Close
             // follows immediately.

@@ -931,7 +931,7 @@ namespace TalvaTo
             this.buttonEditCommand.TabIndex = 108;
             this.toolTip1.SetToolTip(this.buttonEditCommand, "Aktuelles Command bearbeiten");
             this.buttonEditCommand.UseVisualStyleBackColor = true;
-            this.buttonEditCommand.Click += new System.EventHandler(this.button1_Click_3);
+            this.buttonEditCommand.Click += new System.EventHandler(this.buttonEditCommand_Click);
             // 
             // buttonDeleteAll
             // 
@@ -996,7 +996,7 @@ namespace TalvaTo
             this.buttonAddQuestLogComplete.TabIndex = 44;
             this.toolTip1.SetToolTip(this.buttonAddQuestLogComplete, "kompletten QuestLog Eintrag hinzufügen (Sound, Message und Eintrag)");
             this.buttonAddQuestLogComplete.UseVisualStyleBackColor = true;
-            this.buttonAddQuestLogComplete.Click += new System.EventHandler(this.button1_Click_2);
+            this.buttonAddQuestLogComplete.Click += new System.EventHandler(this.buttonAddQuestLogComplete_Click);
             // 
             // buttonSayWizard
             // 
@@ -1008,7 +1008,7 @@ namespace TalvaTo
             this.buttonSayWizard.TabIndex = 45;
             this.toolTip1.SetToolTip(this.buttonSayWizard, "Dialog zum einfachen erstellen von Dialogen öffnen");
             this.buttonSayWizard.UseVisualStyleBackColor = true;
-            this.buttonSayWizard.Click += new System.EventHandler(this.button1_Click_1);
+            this.buttonSayWizard.Click += new System.EventHandler(this.buttonSayWizard_Click);
             // 
             // buttonExcel
             // 
@@ -1159,7 +1159,7 @@ namespace TalvaTo
             this.checkBoxNameChange.TabIndex = 1;
             this.checkBoxNameChange.Text = "ändern";
             this.checkBoxNameChange.UseVisualStyleBackColor = true;
-            this.checkBoxNameChange.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.checkBoxNameChange.CheckedChanged += new System.EventHandler(this.checkBoxNameChange_CheckedChanged);
             // 
             // labelCondPlayerKnows
             // 
@@ -1284,7 +1284,7 @@ namespace TalvaTo
             this.buttonInfoScriptAdd.Size = new System.Drawing.Size(35, 32);
             this.buttonInfoScriptAdd.TabIndex = 39;
             this.buttonInfoScriptAdd.UseVisualStyleBackColor = true;
-            this.buttonInfoScriptAdd.Click += new System.EventHandler(this.button1_Click);
+            this.buttonInfoScriptAdd.Click += new System.EventHandler(this.buttonInfoScriptAdd_Click);
             // 
             // buttonAddCondItem
             // 
@@ -1465,7 +1465,7 @@ namespace TalvaTo
             this.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.Name = "InfoFileEdit";
             this.Size = new System.Drawing.Size(912, 1412);
-            this.Load += new System.EventHandler(this.InfoFileEdit_Load_1);
+            this.Load += new System.EventHandler(this.InfoFileEdit_Load);
             this.MouseEnter += new System.EventHandler(this.InfoFileEdit_MouseEnter);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox6)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox5)).EndInit();

@@ -212,7 +212,7 @@ namespace TalvaTo
 
         
 
-        private void button1_Click(object sender, EventArgs e)
+        private void buttonInfoScriptAdd_Click(object sender, EventArgs e)
         {
             // Passes the current Say, AddQuestLog and Description counts so the dialog can number
             // new entries. A ';' is appended so the last command also matches "Name;".
@@ -249,7 +249,7 @@ namespace TalvaTo
             buttonOpenChilds.Enabled = !string.IsNullOrEmpty(textBoxParent.Text);
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void checkBoxNameChange_CheckedChanged(object sender, EventArgs e)
         {
             textBoxName.Enabled = checkBoxNameChange.Checked;
         }
@@ -313,7 +313,7 @@ namespace TalvaTo
             }
         }
 
-        private void InfoFileEdit_Load_1(object sender, EventArgs e)
+        private void InfoFileEdit_Load(object sender, EventArgs e)
         {
             textBoxQuest.AutoCompleteCustomSource = CacheCollection.CacheQuests;
             textBoxParent.AutoCompleteCustomSource = CacheCollection.CacheInfos;
@@ -402,7 +402,7 @@ namespace TalvaTo
                 if (item.ScriptCommand == "AddQuestLog")
                 {
                     // Ids2 of an AddQuestLog is expected to contain two parts separated by '#', as
-                    // built by button1_Click_2. With no '#', ids2[1] throws.
+                    // built by buttonAddQuestLogComplete_Click. With no '#', ids2[1] throws.
                     string[] ids2 = item.Ids2.Split(new string[] { "#" }, StringSplitOptions.None);
                     iniheader = iniheader + item.Texts + ids2[0] + "=;;;;;;---------;;;" + Environment.NewLine;
                     iniheader = iniheader + item.Texts + ids2[1] + "=;;;;;;QuestLog" + addQuestLogCounter + ";;;" + Environment.NewLine;
@@ -469,7 +469,7 @@ namespace TalvaTo
             Clipboard.SetDataObject(excelcode, true);
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void buttonSayWizard_Click(object sender, EventArgs e)
         {
             FormSayWizard forminputboxa = new FormSayWizard();
             forminputboxa.ShowDialog();
@@ -483,7 +483,7 @@ namespace TalvaTo
                 for (int i = 0; i < forminputboxa.Values.Count; i++)
                 {
                     ids1 = "INFO_" + getName() + "_";
-                    ids1 += (i + 1 + say < 10) ? "0" :  (string)"";
+                    ids1 += (i + 1 + say < 10) ? "0" : "";
                     ids1 += Convert.ToString(i + 1 + say);
 
                     // Lines are inserted in order starting at the captured position. Each insert
@@ -494,7 +494,7 @@ namespace TalvaTo
             }
         }
 
-        private void button1_Click_2(object sender, EventArgs e)
+        private void buttonAddQuestLogComplete_Click(object sender, EventArgs e)
         {
             FormAddValue forminputboxa = new FormAddValue("Questname:", CacheCollection.CacheQuests, "");
             if (forminputboxa.ShowDialog() == DialogResult.OK)
@@ -658,7 +658,7 @@ namespace TalvaTo
             commands.Clear();
         }
 
-        private void button1_Click_3(object sender, EventArgs e)
+        private void buttonEditCommand_Click(object sender, EventArgs e)
         {
             // Edits the selected command in place. Replacing the list item rebuilds the text and
             // moves the selection to the end.

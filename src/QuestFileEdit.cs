@@ -119,7 +119,7 @@ namespace TalvaTo
 		
 		private ComboBox comboBoxEnclaveFailure;
 		
-		private CheckBox checkBox1;
+		private CheckBox checkBoxNameChange;
 		
 		private Label label2;
 		
@@ -216,7 +216,7 @@ namespace TalvaTo
 			this.labelEnclaveFailureAmount = new Label();
 			this.labelEnclaveFailure = new Label();
 			this.comboBoxEnclaveFailure = new ComboBox();
-			this.checkBox1 = new CheckBox();
+			this.checkBoxNameChange = new CheckBox();
 			this.label2 = new Label();
 			this.openFileDialog1 = new OpenFileDialog();
 			this.buttonCreateIni = new Button();
@@ -839,17 +839,17 @@ namespace TalvaTo
 			this.comboBoxEnclaveFailure.Size = new Size(158, 21);
 			this.comboBoxEnclaveFailure.TabIndex = 19;
 			// 
-			// checkBox1
+			// checkBoxNameChange
 			// 
-			this.checkBox1.AutoSize = true;
-			this.checkBox1.Location = new Point(529, 26);
-			this.checkBox1.Margin = new Padding(5);
-			this.checkBox1.Name = "checkBox1";
-			this.checkBox1.Size = new Size(59, 17);
-			this.checkBox1.TabIndex = 1;
-			this.checkBox1.Text = "ändern";
-			this.checkBox1.UseVisualStyleBackColor = true;
-			this.checkBox1.CheckedChanged += new EventHandler(this.checkBox1_CheckedChanged);
+			this.checkBoxNameChange.AutoSize = true;
+			this.checkBoxNameChange.Location = new Point(529, 26);
+			this.checkBoxNameChange.Margin = new Padding(5);
+			this.checkBoxNameChange.Name = "checkBoxNameChange";
+			this.checkBoxNameChange.Size = new Size(59, 17);
+			this.checkBoxNameChange.TabIndex = 1;
+			this.checkBoxNameChange.Text = "ändern";
+			this.checkBoxNameChange.UseVisualStyleBackColor = true;
+			this.checkBoxNameChange.CheckedChanged += new EventHandler(this.checkBoxNameChange_CheckedChanged);
 			// 
 			// label2
 			// 
@@ -983,7 +983,7 @@ namespace TalvaTo
 			this.Controls.Add(this.buttonQuestAdd);
 			this.Controls.Add(this.buttonopenquests);
 			this.Controls.Add(this.label2);
-			this.Controls.Add(this.checkBox1);
+			this.Controls.Add(this.checkBoxNameChange);
 			this.Controls.Add(this.textBoxEnclaveFailureAmount);
 			this.Controls.Add(this.labelEnclaveFailureAmount);
 			this.Controls.Add(this.labelEnclaveFailure);
@@ -1111,7 +1111,7 @@ namespace TalvaTo
 		/// Rebuilds the IniFile from the controls only, so keys the controls do not cover are not
 		/// written back. Returns the resulting text.
 		/// </summary>
-		public string getsetCode()
+		public string getCode()
 		{
 			this.code.Clean();
 			
@@ -1153,7 +1153,7 @@ namespace TalvaTo
 			return this.textBoxName.Text;
 		}
 		
-		private void checkBox1_CheckedChanged(object sender, EventArgs e)
+		private void checkBoxNameChange_CheckedChanged(object sender, EventArgs e)
 		{
 			this.textBoxName.Enabled = ((CheckBox)sender).Checked;
 		}

@@ -37,7 +37,7 @@ namespace TalvaTo.Tests
 
             Assert.Equal(text, infofileedit.getCode());
 
-            // Issue "numbered finds", 2: lists left empty beside three commands load as empty slots.
+            // Lists left empty beside three commands load as empty slots.
             infofileedit.setGui(Text("Info", "Name=CSP12", "ConditionType=3", "InfoType=3", "InfoScript_Commands=Say;Say;Give"));
             Assert.Contains("InfoScript_Entities1=;;" + Environment.NewLine, infofileedit.getCode());
         }
@@ -57,7 +57,7 @@ namespace TalvaTo.Tests
             QuestFileEdit questfileedit = new QuestFileEdit(null, "Q_Gorn");
             questfileedit.setGui(text);
 
-            Assert.Equal(text, questfileedit.getsetCode());
+            Assert.Equal(text, questfileedit.getCode());
         }
 
         [Fact]
@@ -151,7 +151,7 @@ namespace TalvaTo.Tests
                 Assert.Equal("3. Command", TestSupport.Field<Label>(infofileedit, "labelInfoCommandPosition").Text);
                 Assert.Equal(";Attack", commands.SelectedText);
 
-                // Issue "numbered finds", 4: a caret at offset 0 selects nothing to move down.
+                // A caret at offset 0 selects nothing to move down.
                 commands.SelectionStart = 0;
                 typeof(InfoFileEdit).GetMethod("textBoxInfoScriptCommands_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(infofileedit, new object[] { commands, EventArgs.Empty });
                 Assert.False(TestSupport.Field<Button>(infofileedit, "buttonCommandMoveDown").Enabled);
