@@ -115,7 +115,7 @@ namespace TalvaTo.Tests
             }
         }
 
-        // Issue "two editor buttons": the Quest row's list shows the infos of the same quest.
+        // The Quest row's list shows the infos of the same quest.
         [Fact]
         public void QuestRowListsTheInfosOfTheSameQuest()
         {
@@ -144,7 +144,7 @@ namespace TalvaTo.Tests
             }
         }
 
-        // Issue "two editor buttons": a quest's FinishedQuests list opens the chosen quest.
+        // A quest's FinishedQuests list opens the chosen quest.
         [Fact]
         public void FinishedQuestsListOpensTheChosenQuest()
         {
@@ -175,7 +175,6 @@ namespace TalvaTo.Tests
             }
         }
 
-        // Issue "three faults", 2.
         [Fact]
         public void CancelInTheParentSearchKeepsTheParent()
         {

@@ -152,9 +152,8 @@ namespace TalvaTo.Tests
             }
         }
 
-        // Issue "three faults", 1: at a first start no data folder is set, yet an info file that
-        // names a Parent and a Quest opens. Issue "numbered finds", 1: the edit that could not be
-        // saved is still unsaved when the document closes.
+        // At a first start no data folder is set, yet an info file that names a Parent and a Quest
+        // opens, and the edit that could not be saved is still unsaved when the document closes.
         [Fact]
         public void WithoutADataFolderAFileOpensAndSavingWritesNothing()
         {
