@@ -9,10 +9,7 @@ namespace TalvaTo
         /// Stays false until the add button is pressed. The strings below are only filled then.
         /// </summary>
         public bool add;
-        /// <summary>
-        /// CondTemAmounts keeps its historical spelling because callers read it by that name.
-        /// </summary>
-        public string CondItemContainer, CondItems, CondTemAmounts;
+        public string CondItemContainer, CondItems, CondItemAmounts;
 
         public FormCondItem()
         {
@@ -35,7 +32,7 @@ namespace TalvaTo
 
             CondItemContainer = textBoxCondItemContainer.Text;
             CondItems = textBoxCondItems.Text;
-            CondTemAmounts = textBoxCondItemAmounts.Text;
+            CondItemAmounts = textBoxCondItemAmounts.Text;
 
             Close();
         }

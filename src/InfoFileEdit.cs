@@ -206,7 +206,7 @@ namespace TalvaTo
                 textBoxCondItems.Text += string.IsNullOrEmpty(textBoxCondItems.Text) ? string.Empty : ";";
                 textBoxCondItems.Text += forminputboxcond.CondItems;
                 textBoxCondItemAmounts.Text += string.IsNullOrEmpty(textBoxCondItemAmounts.Text) ? string.Empty : ";";
-                textBoxCondItemAmounts.Text += forminputboxcond.CondTemAmounts;
+                textBoxCondItemAmounts.Text += forminputboxcond.CondItemAmounts;
             }
         }
 
